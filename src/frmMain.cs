@@ -1,0 +1,151 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace FlashCfgWriter
+{
+    public partial class frmMain
+    {
+        private void frmMain_Load(object sender, EventArgs e)
+        {
+            Theme darkTheme = Loader.CreateDarkTheme();
+            Loader.Load(this, darkTheme);
+        }
+
+        private void btnBrowse_Click(object sender, EventArgs e)
+        {
+            var fd = new FolderBrowserDialog();
+            fd.Description = "Select CasparCG's template folder";
+            fd.RootFolder = Environment.SpecialFolder.MyComputer;
+            fd.ShowNewFolderButton = false;
+            if (fd.ShowDialog() == DialogResult.OK)
+            {
+                txtPath.Text = fd.SelectedPath;
+                // Writing is enabled only after a folder has been picked, but the path can still
+                // be edited by hand afterwards.
+                btnWriteConfig.Enabled = true;
+            }
+        }
+
+        private void btnWriteConfig_Click(object sender, EventArgs e)
+        {
+            string url = new Uri(txtPath.Text, UriKind.Absolute).ToString();
+            if (!url.EndsWith("/"))
+                url = url + "/";
+            // replace spaces in url with %20
+            url = url.Replace(" ", "%20");
+
+            // Each setting goes on its own line as key=value.
+            StringBuilder config = new StringBuilder();
+            config.AppendLine("AutoUpdateDisable=1");
+            config.AppendLine("EOLUninstallDisable=1");
+            config.AppendLine("EnableAllowList=1");
+            config.AppendLine("AllowListPreview=0");
+            config.AppendLine("AllowListRootMovieOnly=1");
+            config.AppendLine("AllowListUrlPattern=" + url);
+            try
+            {
+                // The file is written only where the Flash folder already exists, because
+                // WriteAllText does not create directories.
+                if (Directory.Exists(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.System), @"Macromed\Flash")))
+                    File.WriteAllText(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.System), @"Macromed\Flash\mms.cfg"), config.ToString());
+                // On 64-bit Windows the config is also written under SystemX86. If that folder is
+                // missing, the user is warned.
+                if (Environment.Is64BitOperatingSystem)
+                {
+                    // Writing 64-Bit Configuration
+                    if (Directory.Exists(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.SystemX86), @"Macromed\Flash")))
+                        File.WriteAllText(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.SystemX86), @"Macromed\Flash\mms.cfg"), config.ToString());
+                    else
+                    {
+                        Interaction.MsgBox("While it looks like this is a 64-bit Windows, the folder for the 64-bit Flash ActiveX does not exist.", MsgBoxStyle.Exclamation, "Missing folder");
+                        Close();
+                    }
+                }
+
+                Interaction.MsgBox("The configuration files have successfully been written.", MsgBoxStyle.Information, "Finish");
+                Close();
+            }
+            catch (UnauthorizedAccessException ex)
+            {
+                ProjectData.SetProjectError(ex);
+                // This catch has to stay ahead of the general Exception catch, or it would never
+                // be reached. Locked system folders land here, and the same text can be saved
+                // elsewhere instead.
+                if (Interaction.MsgBox("You have no rights to write into the system folders. Try 'Run as Administrator' or contact your system administrator.\r\n\r\nOr do you want to safe the file to another place and copy it by hand?", MsgBoxStyle.YesNo | MsgBoxStyle.Question, "Access denied") == MsgBoxResult.Yes)
+                {
+                    var sfd = new SaveFileDialog();
+                    sfd.Filter = "Flash configuartion files (*.cfg)|*.cfg|All files (*.*)|*.*||";
+                    sfd.FilterIndex = 0;
+                    sfd.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+                    sfd.DefaultExt = ".cfg";
+                    sfd.FileName = "mms.cfg";
+                    if (sfd.ShowDialog() == DialogResult.OK)
+                    {
+                        File.WriteAllText(sfd.FileName, config.ToString());
+                        // {0} is a line break. Both target folders are listed because the user has
+                        // to copy the file to each one by hand.
+                        Interaction.MsgBox(string.Format("The configuration file has been saved to:{0}{0}'{1}'{0}{0}Please copy it to:{0}{0}'{2}' and{0}'{3}'", "\r\n", sfd.FileName, Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.System), @"Macromed\Flash"), Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.SystemX86), @"Macromed\Flash")), MsgBoxStyle.Information, "Saved");
+                        Close();
+                    }
+                }
+
+                // If the user declines or cancels, the form stays open so the write can be tried
+                // again.
+                ProjectData.ClearProjectError();
+            }
+            catch (Exception ex1)
+            {
+                ProjectData.SetProjectError(ex1);
+                Exception excp = ex1;
+                Interaction.MsgBox(excp.Message);
+                Close();
+                ProjectData.ClearProjectError();
+            }
+        }
+
+        private void btnVersion_Click(object sender, EventArgs e)
+        {
+            string path = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.System), @"Macromed\Flash");
+            // A missing folder gives an empty array, which leads to the "not found" message.
+            string[] ocxFiles = Directory.Exists(path) ? Directory.GetFiles(path, "*.ocx") : new string[0];
+
+            // With several .ocx files there is no way to tell which one is loaded, so no version
+            // is checked.
+            if (ocxFiles.Count() > 1)
+                Interaction.MsgBox("Multiple Flash.ocx files have been found. Please check the version manually.", MsgBoxStyle.Information, "Check version");
+            else if (ocxFiles.Length == 1 && File.Exists(Path.Combine(path, ocxFiles[0])))
+            {
+                FileVersionInfo fileVer = FileVersionInfo.GetVersionInfo(Path.Combine(path, ocxFiles[0]));
+                // ProductVersion may separate parts with commas, so they are turned into dots
+                // before splitting. For example, "32,0,0,445" gives ["32","0","0","445"], and the
+                // last part, 445, is compared.
+                var versionParts = fileVer.ProductVersion.Replace(",", ".").Split('.');
+                int read = default;
+                // If the last part is not a number, read stays 0, and the else branch reports the
+                // version as too old.
+                int.TryParse(versionParts[versionParts.Length - 1], out read);
+                if (read > 0)
+                {
+                    // Only the last part is checked, so any version whose last part is 445 or
+                    // higher passes.
+                    if (read >= 445)
+                        Interaction.MsgBox(string.Format("The installed Flash.ocx has the version {0}. Everything is well.", fileVer.ProductVersion.Replace(",", ".")), MsgBoxStyle.Information, "Check version");
+                    else
+                        Interaction.MsgBox(string.Format("The installed Flash.ocx has the version {0}. It should be 32.0.0.445 or higher.", fileVer.ProductVersion.Replace(",", ".")), MsgBoxStyle.Critical, "Check version");
+                }
+                else
+                    Interaction.MsgBox(string.Format("The installed Flash.ocx has the version {0}. It should be 32.0.0.445 or higher.", fileVer.ProductVersion.Replace(",", ".")), MsgBoxStyle.Critical, "Check version");
+            }
+            else
+                Interaction.MsgBox("No Flash.ocx is found.", MsgBoxStyle.Critical, "OCX not found");
+        }
+    }
+}
