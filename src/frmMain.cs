@@ -36,7 +36,14 @@ namespace FlashCfgWriter
 
         private void btnWriteConfig_Click(object sender, EventArgs e)
         {
-            string url = new Uri(txtPath.Text, UriKind.Absolute).ToString();
+            Uri uri = default;
+            // A path typed by hand may not be a full path; the form stays open so it can be mended.
+            if (!Uri.TryCreate(txtPath.Text, UriKind.Absolute, out uri))
+            {
+                Interaction.MsgBox("Please enter the full path of CasparCG's template folder.", MsgBoxStyle.Exclamation, "Invalid path");
+                return;
+            }
+            string url = uri.ToString();
             if (!url.EndsWith("/"))
                 url = url + "/";
             // replace spaces in url with %20
@@ -53,9 +60,15 @@ namespace FlashCfgWriter
             try
             {
                 // The file is written only where the Flash folder already exists, because
-                // WriteAllText does not create directories.
+                // WriteAllText does not create directories. If it is missing, the user is warned.
                 if (Directory.Exists(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.System), @"Macromed\Flash")))
                     File.WriteAllText(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.System), @"Macromed\Flash\mms.cfg"), config.ToString());
+                else
+                {
+                    Interaction.MsgBox("The folder for the Flash ActiveX does not exist.", MsgBoxStyle.Exclamation, "Missing folder");
+                    Close();
+                    return;
+                }
                 // On 64-bit Windows the config is also written under SystemX86. If that folder is
                 // missing, the user is warned.
                 if (Environment.Is64BitOperatingSystem)
@@ -67,6 +80,7 @@ namespace FlashCfgWriter
                     {
                         Interaction.MsgBox("While it looks like this is a 64-bit Windows, the folder for the 64-bit Flash ActiveX does not exist.", MsgBoxStyle.Exclamation, "Missing folder");
                         Close();
+                        return;
                     }
                 }
 
@@ -89,7 +103,17 @@ namespace FlashCfgWriter
                     sfd.FileName = "mms.cfg";
                     if (sfd.ShowDialog() == DialogResult.OK)
                     {
-                        File.WriteAllText(sfd.FileName, config.ToString());
+                        try
+                        {
+                            File.WriteAllText(sfd.FileName, config.ToString());
+                        }
+                        catch (Exception ex2)
+                        {
+                            // The other place may not be writable either; the form stays open.
+                            Interaction.MsgBox(ex2.Message);
+                            ProjectData.ClearProjectError();
+                            return;
+                        }
                         // {0} is a line break. Both target folders are listed because the user has
                         // to copy the file to each one by hand.
                         Interaction.MsgBox(string.Format("The configuration file has been saved to:{0}{0}'{1}'{0}{0}Please copy it to:{0}{0}'{2}' and{0}'{3}'", "\r\n", sfd.FileName, Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.System), @"Macromed\Flash"), Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.SystemX86), @"Macromed\Flash")), MsgBoxStyle.Information, "Saved");
@@ -125,18 +149,18 @@ namespace FlashCfgWriter
             {
                 FileVersionInfo fileVer = FileVersionInfo.GetVersionInfo(Path.Combine(path, ocxFiles[0]));
                 // ProductVersion may separate parts with commas, so they are turned into dots
-                // before splitting. For example, "32,0,0,445" gives ["32","0","0","445"], and the
-                // last part, 445, is compared.
+                // before splitting. For example, "32,0,0,445" gives ["32","0","0","445"].
                 var versionParts = fileVer.ProductVersion.Replace(",", ".").Split('.');
                 int read = default;
+                Version version = default;
+                Version.TryParse(fileVer.ProductVersion.Replace(",", "."), out version);
                 // If the last part is not a number, read stays 0, and the else branch reports the
                 // version as too old.
                 int.TryParse(versionParts[versionParts.Length - 1], out read);
                 if (read > 0)
                 {
-                    // Only the last part is checked, so any version whose last part is 445 or
-                    // higher passes.
-                    if (read >= 445)
+                    // The whole version is compared, so 32.0.0.445 and every later version pass.
+                    if (version >= new Version(32, 0, 0, 445))
                         Interaction.MsgBox(string.Format("The installed Flash.ocx has the version {0}. Everything is well.", fileVer.ProductVersion.Replace(",", ".")), MsgBoxStyle.Information, "Check version");
                     else
                         Interaction.MsgBox(string.Format("The installed Flash.ocx has the version {0}. It should be 32.0.0.445 or higher.", fileVer.ProductVersion.Replace(",", ".")), MsgBoxStyle.Critical, "Check version");

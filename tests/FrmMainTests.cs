@@ -108,7 +108,19 @@ namespace FlashCfgWriter.Tests
         {
             List<string> seen = WriteConfig(folder, Answer(DialogResult.OK));
 
-            Assert.StartsWith("Missing folder: ", seen.First());
+            Assert.StartsWith("Missing folder: ", Assert.Single(seen));
+        }
+
+        [Fact]
+        public void WriteConfigAsksForAFullPathAndStaysOpen()
+        {
+            Directory.CreateDirectory(@"Macromed\Flash");
+
+            List<string> seen = WriteConfig("My Templates", Answer(DialogResult.OK));
+
+            Assert.StartsWith("Invalid path: ", Assert.Single(seen));
+            Assert.True(form.Visible);
+            Assert.False(File.Exists(@"Macromed\Flash\mms.cfg"));
         }
 
         [Theory]
