@@ -1,9 +1,6 @@
 using System;
-using System.ComponentModel;
 using System.Diagnostics;
 using System.IO;
-using System.Linq;
-using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
@@ -36,9 +33,8 @@ namespace FlashCfgWriter
 
         private void btnWriteConfig_Click(object sender, EventArgs e)
         {
-            Uri uri = default;
             // A path typed by hand may not be a full path; the form stays open so it can be mended.
-            if (!Uri.TryCreate(txtPath.Text, UriKind.Absolute, out uri))
+            if (!Uri.TryCreate(txtPath.Text, UriKind.Absolute, out Uri uri))
             {
                 Interaction.MsgBox("Please enter the full path of CasparCG's template folder.", MsgBoxStyle.Exclamation, "Invalid path");
                 return;
@@ -128,8 +124,7 @@ namespace FlashCfgWriter
             catch (Exception ex1)
             {
                 ProjectData.SetProjectError(ex1);
-                Exception excp = ex1;
-                Interaction.MsgBox(excp.Message);
+                Interaction.MsgBox(ex1.Message);
                 Close();
                 ProjectData.ClearProjectError();
             }
@@ -143,7 +138,7 @@ namespace FlashCfgWriter
 
             // With several .ocx files there is no way to tell which one is loaded, so no version
             // is checked.
-            if (ocxFiles.Count() > 1)
+            if (ocxFiles.Length > 1)
                 Interaction.MsgBox("Multiple Flash.ocx files have been found. Please check the version manually.", MsgBoxStyle.Information, "Check version");
             else if (ocxFiles.Length == 1 && File.Exists(Path.Combine(path, ocxFiles[0])))
             {
@@ -151,13 +146,11 @@ namespace FlashCfgWriter
                 // ProductVersion may separate parts with commas, so they are turned into dots
                 // before splitting. For example, "32,0,0,445" gives ["32","0","0","445"].
                 var versionParts = fileVer.ProductVersion.Replace(",", ".").Split('.');
-                int read = default;
-                Version version = default;
-                Version.TryParse(fileVer.ProductVersion.Replace(",", "."), out version);
-                // If the last part is not a number, read stays 0, and the else branch reports the
-                // version as too old.
-                int.TryParse(versionParts[versionParts.Length - 1], out read);
-                if (read > 0)
+                Version.TryParse(fileVer.ProductVersion.Replace(",", "."), out Version version);
+                // If the last part is not a number, lastPart stays 0, and the else branch reports
+                // the version as too old.
+                int.TryParse(versionParts[versionParts.Length - 1], out int lastPart);
+                if (lastPart > 0)
                 {
                     // The whole version is compared, so 32.0.0.445 and every later version pass.
                     if (version >= new Version(32, 0, 0, 445))
