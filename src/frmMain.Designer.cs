@@ -1,7 +1,5 @@
-using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System;
-using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
@@ -15,9 +13,8 @@ namespace FlashCfgWriter
     {
         public frmMain()
         {
-
-            // This call is required by the designer.
             Load += frmMain_Load;
+            // This call is required by the designer.
             InitializeComponent();
         }
 
@@ -27,7 +24,7 @@ namespace FlashCfgWriter
         {
             try
             {
-                if (disposing && components is object)
+                if (disposing && components != null)
                 {
                     components.Dispose();
                 }
@@ -56,19 +53,19 @@ namespace FlashCfgWriter
             Label1.Size = new Size(136, 13);
             Label1.TabIndex = 0;
             Label1.Text = "CasparCG's Template path:";
-            txtPath.Anchor = (AnchorStyles)(AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right);
+            txtPath.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             txtPath.Location = new Point(12, 27);
             txtPath.Name = "txtPath";
             txtPath.Size = new Size(395, 20);
             txtPath.TabIndex = 1;
-            btnBrowse.Anchor = (AnchorStyles)(AnchorStyles.Top | AnchorStyles.Right);
+            btnBrowse.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             btnBrowse.Location = new Point(413, 24);
             btnBrowse.Name = "btnBrowse";
             btnBrowse.Size = new Size(75, 23);
             btnBrowse.TabIndex = 2;
             btnBrowse.Text = "Browse...";
             btnBrowse.UseVisualStyleBackColor = true;
-            btnWriteConfig.Anchor = (AnchorStyles)(AnchorStyles.Bottom | AnchorStyles.Right);
+            btnWriteConfig.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
             btnWriteConfig.Enabled = false;
             btnWriteConfig.Location = new Point(363, 62);
             btnWriteConfig.Name = "btnWriteConfig";
@@ -76,7 +73,7 @@ namespace FlashCfgWriter
             btnWriteConfig.TabIndex = 3;
             btnWriteConfig.Text = "Write Config";
             btnWriteConfig.UseVisualStyleBackColor = true;
-            btnVersion.Anchor = (AnchorStyles)(AnchorStyles.Bottom | AnchorStyles.Left);
+            btnVersion.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
             btnVersion.Location = new Point(12, 62);
             btnVersion.Name = "btnVersion";
             btnVersion.Size = new Size(125, 35);
