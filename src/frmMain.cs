@@ -145,8 +145,9 @@ namespace FlashCfgWriter
                 FileVersionInfo fileVer = FileVersionInfo.GetVersionInfo(Path.Combine(path, ocxFiles[0]));
                 // ProductVersion may separate parts with commas, so they are turned into dots
                 // before splitting. For example, "32,0,0,445" gives ["32","0","0","445"].
-                var versionParts = fileVer.ProductVersion.Replace(",", ".").Split('.');
-                Version.TryParse(fileVer.ProductVersion.Replace(",", "."), out Version version);
+                string productVersion = fileVer.ProductVersion.Replace(",", ".");
+                var versionParts = productVersion.Split('.');
+                Version.TryParse(productVersion, out Version version);
                 // If the last part is not a number, lastPart stays 0, and the else branch reports
                 // the version as too old.
                 int.TryParse(versionParts[versionParts.Length - 1], out int lastPart);
@@ -154,12 +155,12 @@ namespace FlashCfgWriter
                 {
                     // The whole version is compared, so 32.0.0.445 and every later version pass.
                     if (version >= new Version(32, 0, 0, 445))
-                        Interaction.MsgBox(string.Format("The installed Flash.ocx has the version {0}. Everything is well.", fileVer.ProductVersion.Replace(",", ".")), MsgBoxStyle.Information, "Check version");
+                        Interaction.MsgBox(string.Format("The installed Flash.ocx has the version {0}. Everything is well.", productVersion), MsgBoxStyle.Information, "Check version");
                     else
-                        Interaction.MsgBox(string.Format("The installed Flash.ocx has the version {0}. It should be 32.0.0.445 or higher.", fileVer.ProductVersion.Replace(",", ".")), MsgBoxStyle.Critical, "Check version");
+                        Interaction.MsgBox(string.Format("The installed Flash.ocx has the version {0}. It should be 32.0.0.445 or higher.", productVersion), MsgBoxStyle.Critical, "Check version");
                 }
                 else
-                    Interaction.MsgBox(string.Format("The installed Flash.ocx has the version {0}. It should be 32.0.0.445 or higher.", fileVer.ProductVersion.Replace(",", ".")), MsgBoxStyle.Critical, "Check version");
+                    Interaction.MsgBox(string.Format("The installed Flash.ocx has the version {0}. It should be 32.0.0.445 or higher.", productVersion), MsgBoxStyle.Critical, "Check version");
             }
             else
                 Interaction.MsgBox("No Flash.ocx is found.", MsgBoxStyle.Critical, "OCX not found");
